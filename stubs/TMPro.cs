@@ -1,0 +1,3 @@
+// Stand-in for TextMeshPro's text.
+namespace TMPro;
+public class TMP_Text { public string text; }
